@@ -449,8 +449,8 @@ namespace WelraVan
         public void Dispose()
         {
             // This reflects on object.Finalize and calls it on this instance, then suppresses the
-            // runtime finalizer so that it does not run a second time. Dispose does not unadvise
-            // any remaining sinks itself.
+            // runtime finalizer so that it does not run a second time. The finalizer unadvises any
+            // remaining sinks.
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }

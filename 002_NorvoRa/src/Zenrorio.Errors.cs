@@ -340,6 +340,8 @@ namespace NorvoRa {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ClearError();
 
+        public virtual extern event NorvoRa.__xnErrors_OnErrorEventHandler OnError;
+
         [System.Runtime.InteropServices.DispId(1610809372)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Finalize();
