@@ -38,8 +38,7 @@ namespace NorvoRa {
                 if (this.m_ConnectionPoint != default) {
                     foreach (NorvoRa.__xnErrors_SinkHelper l_sinkHelper_local in this.m_aEventSinkHelpers)
                         this.m_ConnectionPoint.Unadvise(l_sinkHelper_local.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this
-                                                       .m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             } catch (System.Exception) {
             } finally {

@@ -17,7 +17,6 @@ namespace NorvoRa {
         public void OnError(int errNumber, string errDescription, string errSource, string errHelpFile, int errHelpContext, int lastDllError) {
             if (this.m_OnErrorDelegate != null) {
                 this.m_OnErrorDelegate(errNumber, errDescription, errSource, errHelpFile, errHelpContext, lastDllError);
-                return;
             }
         }
 
@@ -28,7 +27,6 @@ namespace NorvoRa {
         internal __xnErrors_SinkHelper() {
             m_dwCookie = 0;
             m_OnErrorDelegate = null;
-            return;
         }
     }
     internal sealed partial class __xnErrors_EventProvider : NorvoRa.__xnErrors_Event, System.IDisposable {
@@ -49,20 +47,10 @@ namespace NorvoRa {
         /// called only from add_OnError, and only while the lock is held.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint
-                l_ConnectionPoint = default;
-            var l_Guid = new System.Guid(new byte[] {
-                0xae, 0xed, 0xd7, 0xd1, 0xcc, 0x34, 0xfb, 0x4f, 0xbc, 0x67, 0x75, 0x9,
-                0x4e, 0x1f, 0xd7, 0x65
-            });
+            var l_Guid = typeof(NorvoRa.__xnErrors).GUID;
             // FindConnectionPoint reports failure as a COM exception, so a container that does not
             // source this interface makes add_OnError throw before any helper is created.
-            this
-                .m_ConnectionPointContainer.FindConnectionPoint(ref l_Guid,
-                                                                out l_ConnectionPoint);
-            this.m_ConnectionPoint =
-                (System.Runtime.InteropServices.ComTypes.IConnectionPoint
-                )l_ConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref l_Guid, out this.m_ConnectionPoint);
             // A new list replaces any earlier one. This is consistent, because Init runs only when
             // m_ConnectionPoint is default, and that happens only before the first add or after
             // the last remove.
@@ -74,80 +62,72 @@ namespace NorvoRa {
             // list and the connection point consistent when handlers are added or removed from
             // more than one thread.
             System.Threading.Monitor.Enter(this);
-            // The do/while(false) runs its body exactly once. It only wraps the try/finally.
-            do
-                try {
-                    // The connection point is looked up only when the first handler is added or
-                    // after the last one has been removed. It is not looked up in the constructor,
-                    // so creating the provider never touches the event source.
-                    if (this
-                        .m_ConnectionPoint == default)
-                        Init();
-                    var l_sinkHelper_local = new NorvoRa.__xnErrors_SinkHelper();
-                    var l_Cookie = 0;
-                    // Advise comes before the delegate is stored. If Advise throws, the helper
-                    // never enters the list, and remove_OnError cannot later try to Unadvise a
-                    // cookie that was never issued.
-                    this.m_ConnectionPoint.Advise(l_sinkHelper_local, out l_Cookie);
-                    l_sinkHelper_local.m_dwCookie = l_Cookie;
-                    // The delegate is set after Advise returns. An event that reaches this helper
-                    // in between finds m_OnErrorDelegate still null and is dropped, as OnError
-                    // only invokes a non-null delegate.
-                    l_sinkHelper_local.m_OnErrorDelegate = prm_handler;
-                    this.m_aEventSinkHelpers.Add(l_sinkHelper_local);
-                } finally {
-                    System.Threading.Monitor.Exit(this);
-                }
-            while (false);
+            try {
+                // The connection point is looked up only when the first handler is added or
+                // after the last one has been removed. It is not looked up in the constructor,
+                // so creating the provider never touches the event source.
+                if (this
+                    .m_ConnectionPoint == default)
+                    Init();
+                var l_sinkHelper_local = new NorvoRa.__xnErrors_SinkHelper();
+                // Advise comes before the delegate is stored. If Advise throws, the helper
+                // never enters the list, and remove_OnError cannot later try to Unadvise a
+                // cookie that was never issued.
+                this.m_ConnectionPoint.Advise(l_sinkHelper_local, out l_sinkHelper_local.m_dwCookie);
+                // The delegate is set after Advise returns. An event that reaches this helper
+                // in between finds m_OnErrorDelegate still null and is dropped, as OnError
+                // only invokes a non-null delegate.
+                l_sinkHelper_local.m_OnErrorDelegate = prm_handler;
+                this.m_aEventSinkHelpers.Add(l_sinkHelper_local);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         public void remove_OnError(NorvoRa.__xnErrors_OnErrorEventHandler prm_handler) {
             System.Threading.Monitor.Enter(this);
-            do
-                try {
-                    // The list is default before the first add and again after the last remove, so
-                    // this check makes removal a no-op in both states.
-                    if (this.m_aEventSinkHelpers != default) {
-                        var l_count = this.m_aEventSinkHelpers.Count;
-                        var l_i = 0;
-                        for (;l_i < l_count;++l_i) {
-                            var l_sinkHelper_local =
-                                (NorvoRa.__xnErrors_SinkHelper)this
-                                .m_aEventSinkHelpers[l_i];
-                            // Delegates are compared with Equals, so a handler that was added
-                            // twice is removed one helper at a time. Each call removes only the
-                            // first match, and the break below stops the loop on the modified
-                            // list. A handler that was never added leaves everything unchanged.
-                            if ((l_sinkHelper_local
-                                .m_OnErrorDelegate != default) && l_sinkHelper_local
-                                .m_OnErrorDelegate.Equals(prm_handler)) {
-                                this.m_aEventSinkHelpers.RemoveAt(l_i);
-                                // The helper is taken out of the list before Unadvise, so the list
-                                // no longer holds it even if Unadvise throws. Unadvise takes the
-                                // cookie that Advise returned for this same helper.
-                                this.m_ConnectionPoint.Unadvise(l_sinkHelper_local
-                                                                .m_dwCookie);
-                                // l_count is the size before the RemoveAt above, so a value of 1
-                                // means the helper just removed was the last one. Only then is the
-                                // connection point released and both fields reset to default,
-                                // which makes the next add_OnError run Init again and build a
-                                // fresh list.
-                                if (l_count <= 1) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)this
-                                                                       .m_ConnectionPoint);
-                                    this.m_ConnectionPoint =
-                                        default;
-                                    this.m_aEventSinkHelpers =
-                                        default;
-                                }
-                                break;
+            try {
+                // The list is default before the first add and again after the last remove, so
+                // this check makes removal a no-op in both states.
+                if (this.m_aEventSinkHelpers != default) {
+                    var l_count = this.m_aEventSinkHelpers.Count;
+                    var l_i = 0;
+                    for (;l_i < l_count;++l_i) {
+                        var l_sinkHelper_local =
+                            (NorvoRa.__xnErrors_SinkHelper)this
+                            .m_aEventSinkHelpers[l_i];
+                        // Delegates are compared with Equals, so a handler that was added
+                        // twice is removed one helper at a time. Each call removes only the
+                        // first match, and the break below stops the loop on the modified
+                        // list. A handler that was never added leaves everything unchanged.
+                        if ((l_sinkHelper_local
+                            .m_OnErrorDelegate != default) && l_sinkHelper_local
+                            .m_OnErrorDelegate.Equals(prm_handler)) {
+                            this.m_aEventSinkHelpers.RemoveAt(l_i);
+                            // The helper is taken out of the list before Unadvise, so the list
+                            // no longer holds it even if Unadvise throws. Unadvise takes the
+                            // cookie that Advise returned for this same helper.
+                            this.m_ConnectionPoint.Unadvise(l_sinkHelper_local
+                                                            .m_dwCookie);
+                            // l_count is the size before the RemoveAt above, so a value of 1
+                            // means the helper just removed was the last one. Only then is the
+                            // connection point released and both fields reset to default,
+                            // which makes the next add_OnError run Init again and build a
+                            // fresh list.
+                            if (l_count <= 1) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint =
+                                    default;
+                                this.m_aEventSinkHelpers =
+                                    default;
                             }
+                            break;
                         }
                     }
-                } finally {
-                    System.Threading.Monitor.Exit(this);
                 }
-            while (false);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         /// <summary>
