@@ -147,12 +147,10 @@ namespace WelraVan
         // Methods
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             // This is the same IID as the dispatch interface __xnDialogs, so the sink helper's
             // methods are called through that interface's DispIds.
-            Guid eventsGuid = new Guid("F55B29D8-1CB6-4A83-AFFD-C004985FE7EB");
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            Guid eventsGuid = typeof(__xnDialogs).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -178,12 +176,10 @@ namespace WelraVan
                 Init();
             }
             __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-            int cookie = 0;
             // Advise can throw, for example when the object has no connection point for the IID.
             // The helper is added to the list only after Advise succeeds, so a failed add leaves
             // no entry behind.
-            m_ConnectionPoint.Advise(helper, out cookie);
-            helper.m_dwCookie = cookie;
+            m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
             return helper;
         }
 
@@ -487,12 +483,10 @@ namespace WelraVan
         // Methods
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             // This IID matches the __xnTimer dispatch interface, whose one member OnTimer has
             // DispId 1.
-            Guid eventsGuid = new Guid("8909728F-C928-4A03-A01A-57736A67E7D5");
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            Guid eventsGuid = typeof(__xnTimer).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -515,9 +509,7 @@ namespace WelraVan
                         Init();
                     }
                     __xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_OnTimerDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
