@@ -36,8 +36,8 @@ namespace NorvoRa {
             System.Threading.Monitor.Enter(this);
             try {
                 if (this.m_ConnectionPoint != default) {
-                    foreach (NorvoRa.__xnErrors_SinkHelper l_sinkHelper_local in this.m_aEventSinkHelpers)
-                        this.m_ConnectionPoint.Unadvise(l_sinkHelper_local.m_dwCookie);
+                    foreach (NorvoRa.__xnErrors_SinkHelper l_sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(l_sinkHelper.m_dwCookie);
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             } catch (System.Exception) {

@@ -69,16 +69,16 @@ namespace NorvoRa {
                 if (this
                     .m_ConnectionPoint == default)
                     Init();
-                var l_sinkHelper_local = new NorvoRa.__xnErrors_SinkHelper();
+                var l_sinkHelper = new NorvoRa.__xnErrors_SinkHelper();
                 // Advise comes before the delegate is stored. If Advise throws, the helper
                 // never enters the list, and remove_OnError cannot later try to Unadvise a
                 // cookie that was never issued.
-                this.m_ConnectionPoint.Advise(l_sinkHelper_local, out l_sinkHelper_local.m_dwCookie);
+                this.m_ConnectionPoint.Advise(l_sinkHelper, out l_sinkHelper.m_dwCookie);
                 // The delegate is set after Advise returns. An event that reaches this helper
                 // in between finds m_OnErrorDelegate still null and is dropped, as OnError
                 // only invokes a non-null delegate.
-                l_sinkHelper_local.m_OnErrorDelegate = prm_handler;
-                this.m_aEventSinkHelpers.Add(l_sinkHelper_local);
+                l_sinkHelper.m_OnErrorDelegate = prm_handler;
+                this.m_aEventSinkHelpers.Add(l_sinkHelper);
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
@@ -93,21 +93,21 @@ namespace NorvoRa {
                     var l_count = this.m_aEventSinkHelpers.Count;
                     var l_i = 0;
                     for (;l_i < l_count;++l_i) {
-                        var l_sinkHelper_local =
+                        var l_sinkHelper =
                             (NorvoRa.__xnErrors_SinkHelper)this
                             .m_aEventSinkHelpers[l_i];
                         // Delegates are compared with Equals, so a handler that was added
                         // twice is removed one helper at a time. Each call removes only the
                         // first match, and the break below stops the loop on the modified
                         // list. A handler that was never added leaves everything unchanged.
-                        if ((l_sinkHelper_local
-                            .m_OnErrorDelegate != default) && l_sinkHelper_local
+                        if ((l_sinkHelper
+                            .m_OnErrorDelegate != default) && l_sinkHelper
                             .m_OnErrorDelegate.Equals(prm_handler)) {
                             this.m_aEventSinkHelpers.RemoveAt(l_i);
                             // The helper is taken out of the list before Unadvise, so the list
                             // no longer holds it even if Unadvise throws. Unadvise takes the
                             // cookie that Advise returned for this same helper.
-                            this.m_ConnectionPoint.Unadvise(l_sinkHelper_local
+                            this.m_ConnectionPoint.Unadvise(l_sinkHelper
                                                             .m_dwCookie);
                             // l_count is the size before the RemoveAt above, so a value of 1
                             // means the helper just removed was the last one. Only then is the
